@@ -27,7 +27,7 @@ namespace Borland.Delphi
 
 		[CLSCompliant(false)]
 		[ComVisible(false)]
-		public class MetaClass : b
+		public class MetaClass : TMetaClass
 		{
 			public static EConvertError.MetaClass Instance;
 

@@ -39,7 +39,7 @@ namespace Borland.Delphi
 	/// <summary>
 	/// Base of the metaclasses: holds the type each one stands for.
 	/// </summary>
-	public class b
+	public class TMetaClass
 	{
 		protected RuntimeTypeHandle FInstanceTypeHandle;
 	}
